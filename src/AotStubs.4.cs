@@ -14,8 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// own. The bodies only create references for the linker and the ahead-of-time compiler;
     /// nothing they compute is kept.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub method has one job: it keeps one operator and the matching invoker

@@ -15,7 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// below, through stripping.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Preserve on each stub keeps its body, and so the references inside it, through stripping
