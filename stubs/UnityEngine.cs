@@ -1,5 +1,8 @@
 // Stand-in for the Unity engine's API (UnityEngine), which is not available here.
 // It holds only what src/ uses, so that the stubs build and run outside the engine.
+// src/ compares with the operators alone, so Equals and GetHashCode stay those of System.Object.
+#pragma warning disable 660, 661
+
 namespace UnityEngine
 {
     public class Object
